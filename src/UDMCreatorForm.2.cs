@@ -452,7 +452,7 @@ namespace Cannoneer
 			// A selected index is swapped with the item above it. The index itself stays put while
 			// that item moves below, so the selected chapter climbs one place and the list and the
 			// book stay in step.
-			foreach(int index in this.ChapterlistBox.SelectedIndices)
+			foreach(int index in this.CloneSelectedIndexs(this.ChapterlistBox))
 			{
 				if(index>0)//可以交换
 				{
@@ -545,7 +545,7 @@ namespace Cannoneer
 
 		private void DspDefaultCoverBtn_Click(object sender, System.EventArgs e)
 		{
-			string defaultCoverName = System.Windows.Forms.Application.StartupPath+"\\cover.jpg";
+			string defaultCoverName = System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath,"cover.jpg");
 			if(System.IO.File.Exists(defaultCoverName))
 			{
 				this.CoverImageBox.Image = System.Drawing.Image.FromFile(defaultCoverName);

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using ICSharpCode.SharpZipLib.Zip;
 using UMDCreator;
 using UMDCreator.UMD;
-using UMDCreator.Exporter;
 
 namespace Cannoneer
 {
