@@ -97,6 +97,7 @@ namespace Cannoneer
 			DspDefaultCoverBtn_Click(null,null);
 
 			_UMDBook = new UMDCreator.UMD.CUMDBook();
+			_UMDBook.Cover = this.CoverImageBox.Image;
 
 			NewChapter();
 			SetControlsVisible(_UMDBook.BookType);
