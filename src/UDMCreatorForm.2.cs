@@ -444,7 +444,9 @@ namespace Cannoneer
 
 			if(index<this.ChapterlistBox.Items.Count)
 			{
-				OpenChapter(index);
+				// Selecting the chapter opens it as a click does.
+				this.ChapterlistBox.SelectedIndex=-1;
+				this.ChapterlistBox.SelectedIndex=index;
 			}
 		}
 
@@ -464,6 +466,9 @@ namespace Cannoneer
 					UMDCreator.UMD.CChapter chapterLower = (UMDCreator.UMD.CChapter)_UMDBook.Chapters[index-1];
 					_UMDBook.Chapters.RemoveAt(index-1);
 					_UMDBook.Chapters.Insert(index,chapterLower);
+					// The list box may keep its selection on the row, so it is moved with the chapter.
+					this.ChapterlistBox.SetSelected(index,false);
+					this.ChapterlistBox.SetSelected(index-1,true);
 				}
 			}
 		}
@@ -487,6 +492,8 @@ namespace Cannoneer
 					UMDCreator.UMD.CChapter chapterLower = (UMDCreator.UMD.CChapter)_UMDBook.Chapters[index+1];
 					_UMDBook.Chapters.Insert(index,chapterLower);
 					_UMDBook.Chapters.RemoveAt(index+2);
+					this.ChapterlistBox.SetSelected(index,false);
+					this.ChapterlistBox.SetSelected(index+1,true);
 				}
 			}
 		}
@@ -812,7 +819,7 @@ namespace Cannoneer
 				this.CurrentSearchedChapter = 0;
 				this.CurrentSearchedPosition = 0;
 			}
-			else if(this.CurrentSearchedPosition<0 || this.CurrentSearchedPosition>=this._UMDBook.Chapters[CurrentSearchedChapter].Content.Length)
+			else if(this.CurrentSearchedPosition<0 || this.CurrentSearchedPosition>this._UMDBook.Chapters[CurrentSearchedChapter].Content.Length)
 			{
 				this.CurrentSearchedChapter = 0;
 				this.CurrentSearchedPosition = 0;
@@ -830,7 +837,10 @@ namespace Cannoneer
 					// Moves one character past the start of the match, so the next search can find
 					// overlapping matches.
 					this.CurrentSearchedPosition = index+1;
-					OpenChapter(i);
+					// Selecting the chapter opens it as a click does. OpenChapter alone would reopen
+					// the selected chapter, or the first one when none is selected.
+					this.ChapterlistBox.SelectedIndex=-1;
+					this.ChapterlistBox.SelectedIndex=i;
 					this.ChapterContentTextBox.Focus();
 					this.ChapterContentTextBox.Select(index,findingTextUpper.Length);
 					return true;

@@ -109,5 +109,119 @@ namespace Cannoneer.Tests
 			Assert.Equal(new object[] {"第 1 章"},this.Chapters.Items.Cast<object>().ToArray());
 			Assert.Equal("UMD 炮手",this.Form.Text);
 		}
+
+		[Fact]
+		public void AddDeleteAndMergeChapters()
+		{
+			MakeChapters(4);
+			Assert.Equal("第 1 章=正文1,第 2 章=正文2,第 3 章=正文3,第 4 章=正文4|第 1 章,第 2 章,第 3 章,第 4 章",Titles());
+
+			Select(2);
+			Click("DelChapterBtn_Click");
+			Assert.Equal("正文2",this.Content.Text);
+			Select(1,2);
+			Click("DelChapterBtn_Click");
+			Assert.Equal("第 1 章=正文1|第 1 章",Titles());
+
+			Click("AddChapterBtn_Click");
+			this.Book.Chapters[1].Content = "正文5";
+			Select(0,1);
+			Click("MergeBtn_Click");
+			Assert.Equal("第 1 章=正文1正文5|第 1 章",Titles());
+		}
+
+		[Fact]
+		public void UpAndDownMoveTheSelectedChapterWithItsText()
+		{
+			MakeChapters(3);
+			Select(2);
+			Click("UpperBtn_Click");
+			Click("UpperBtn_Click");
+			Assert.Equal("第 3 章=正文3,第 1 章=正文1,第 2 章=正文2|第 3 章,第 1 章,第 2 章",Titles());
+			Assert.Equal("正文3",this.Content.Text);
+
+			Click("DownBtn_Click");
+			Click("DownBtn_Click");
+			Assert.Equal("第 1 章=正文1,第 2 章=正文2,第 3 章=正文3|第 1 章,第 2 章,第 3 章",Titles());
+			Assert.Equal(2,this.Chapters.SelectedIndex);
+		}
+
+		[Fact]
+		public void ClickingAnotherChapterKeepsTheOpenOnesEdits()
+		{
+			MakeChapters(2);
+			Select(0);
+			Assert.True(Get<Panel>("ChapterContentPanel").Visible);
+			Get<TextBox>("ChapterTitleTextBox").Text = "序章";
+			this.Content.Text = "改过的\r\n正文";
+
+			Select(1);
+			Assert.Equal("正文2",this.Content.Text);
+			Assert.Equal("序章",this.Book.Chapters[0].Title);
+			Assert.Equal("改过的\r\n正文",this.Book.Chapters[0].Content);
+			Assert.Equal("序章",this.Chapters.Items[0]);
+
+			Click("SeeBookInfoBtn_Click");
+			Assert.True(Get<Panel>("BookInfoPanel").Visible);
+			Assert.False(Get<Panel>("ChapterContentPanel").Visible);
+		}
+
+		[Fact]
+		public void FindOpensTheChapterWithTheWordSelectedThenTheNextOne()
+		{
+			MakeChapters(3);
+			this.Book.Chapters[1].Content = "甲乙丙乙";
+			Assert.True(this.Form.FindText("乙"));
+			Assert.True(Get<Panel>("ChapterContentPanel").Visible);
+			Assert.Equal("甲乙丙乙",this.Content.Text);
+			Assert.Equal(1,this.Content.SelectionStart);
+			Assert.Equal(1,this.Content.SelectionLength);
+
+			Assert.True(this.Form.FindText("乙"));
+			Assert.Equal(3,this.Content.SelectionStart);
+			Assert.False(this.Form.FindText("乙"));
+			Assert.False(this.Form.FindText(""));
+			Assert.False(this.Form.FindText("无此词"));
+		}
+
+		[Fact]
+		public void CloseClearsTheWindowAndNewStartsABookAgain()
+		{
+			Click("CloseUMDMenu_Click");
+			Assert.Null(this.Book);
+			Assert.Empty(this.Chapters.Items);
+			Assert.Equal("",Get<TextBox>("BookNameTxtBox").Text);
+
+			Click("NewUMDMenu_Click");
+			Assert.Equal(new object[] {"第 1 章"},this.Chapters.Items.Cast<object>().ToArray());
+			Assert.Equal("无名天书",Get<TextBox>("BookNameTxtBox").Text);
+			Assert.Equal("个人出版社",Get<TextBox>("PublisherTxtBox").Text);
+			Assert.NotNull(Get<PictureBox>("CoverImageBox").Image);
+		}
+
+		[Fact]
+		public void PictureButtonsActOnTheOpenChaptersPictures()
+		{
+			Get<ComboBox>("BookTypeBox").SelectedIndex = 1;
+			this.Book.Chapters[0].AppendImage(new Bitmap(176,202));
+			this.Book.Chapters[0].AppendImage(new Bitmap(176,202));
+			Select(0);
+			Assert.True(Get<GroupBox>("ImageBookGroupPanel").Visible);
+			Assert.Equal(Book_Types.BOOK_TYPE_CARTTON,this.Book.BookType);
+			ListBox pictures = Get<ListBox>("ChapterImageListBox");
+			PictureBox picture = Get<PictureBox>("ChapterImageBox");
+			Assert.Equal(2,pictures.Items.Count);
+
+			Click("NextImageBtn_Click");
+			Click("NextImageBtn_Click");
+			Assert.Same(this.Book.Chapters[0].ImageList[1],picture.Image);
+			Click("PrevImageBtn_Click");
+			Assert.Same(this.Book.Chapters[0].ImageList[0],picture.Image);
+			Click("Rotate90Btn_Click");
+			Assert.Equal(new Size(202,176),this.Book.Chapters[0].ImageList[0].Size);
+			Click("DeleteImageBtn_Click");
+			Assert.Single(this.Book.Chapters[0].ImageList);
+			Assert.Single(pictures.Items);
+		}
 	}
 }
