@@ -384,7 +384,8 @@ namespace Cannoneer
 		private void ExitMenu_Click(object sender, System.EventArgs e)
 		{
 			// The save prompt appears only when the first chapter holds text. Edits only in later
-			// chapters or in the details exit without a prompt.
+			// chapters or in the details exit without a prompt. The open chapter's edits count.
+			SaveChapter();
 			if(_UMDBook!=null && _UMDBook.Chapters.Count>0 && _UMDBook.Chapters[0].Content.Length>0)
 			{
 				System.Windows.Forms.DialogResult dlgResult = System.Windows.Forms.MessageBox.Show(this, "是否保存当前的UMD文件？", 

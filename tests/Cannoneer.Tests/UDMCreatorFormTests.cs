@@ -223,5 +223,17 @@ namespace Cannoneer.Tests
 			Assert.Single(this.Book.Chapters[0].ImageList);
 			Assert.Single(pictures.Items);
 		}
+
+		[Fact]
+		public void CtrlASelectsAllInTheChapterTitleAndText()
+		{
+			Select(0);
+			this.Content.Text = "全部正文";
+			Call("ChapterContentTextBox_KeyPress",this.Content,new KeyPressEventArgs((char)1));
+			Assert.Equal(4,this.Content.SelectionLength);
+			TextBox title = Get<TextBox>("ChapterTitleTextBox");
+			Call("ChapterTitleTextBox_KeyPress",title,new KeyPressEventArgs((char)1));
+			Assert.Equal(title.Text.Length,title.SelectionLength);
+		}
 	}
 }
