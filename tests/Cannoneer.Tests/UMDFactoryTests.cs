@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Text;
+using ICSharpCode.SharpZipLib.Zip.Compression.Streams;
 using UMDCreator.UMD;
 using Xunit;
 
@@ -111,25 +112,48 @@ namespace Cannoneer.Tests
 		}
 
 		[Fact]
-		public void UnknownChunksAndBlocksAreSkipped()
+		public void AFileFromAnotherToolWithUnknownChunksAndNoListsIsRead()
+		{
+			// No 0x81 list and no chapters; a chunk 0xF1 names a block of its own, which is no content.
+			MemoryStream file = new MemoryStream();
+			BinaryWriter writer = new BinaryWriter(file);
+			writer.Write(0xDE9A9B89);
+			writer.Write(new byte[] {0x23,0x01,0x00,0x00,0x08,0x01,0x00,0x00});
+			byte[] title = Encoding.Unicode.GetBytes("外来书");
+			writer.Write(new byte[] {0x23,0x02,0x00,0x00,(byte)(title.Length+5)});
+			writer.Write(title);
+			writer.Write(new byte[] {0x23,0xF1,0x00,0x01,0x09,0x78,0x56,0x34,0x12});
+			writer.Write(new byte[] {0x24,0x78,0x56,0x34,0x12,0x0C,0x00,0x00,0x00,0xAA,0xBB,0xCC});
+			MemoryStream text = new MemoryStream();
+			DeflaterOutputStream deflater = new DeflaterOutputStream(text);
+			byte[] plain = Encoding.Unicode.GetBytes("第一行\u2029第二行");
+			deflater.Write(plain,0,plain.Length);
+			deflater.Finish();
+			writer.Write((byte)0x24);
+			writer.Write(1u);
+			writer.Write((uint)text.Length+9);
+			writer.Write(text.ToArray());
+			string path = Path.Combine(this.Folder,"other.umd");
+			File.WriteAllBytes(path,file.ToArray());
+
+			CUMDBook read = UMDFactory.ReadUMDBook(path);
+
+			Assert.Equal("外来书",read.BookTitle);
+			Assert.Single(read.Chapters);
+			Assert.Equal("第一行\r\n第二行",read.Chapters[0].Content);
+		}
+
+		[Fact]
+		public void ABookCanBeSavedOnlyWithATitleAnAuthorAndAChapter()
 		{
 			CUMDBook book = new CUMDBook();
-			book.Chapters.Add(new CChapter("一","内容"));
-			CUMDBook read = Save(book,"plain.umd");
-			byte[] file = File.ReadAllBytes(read.BookPath);
-			// After the magic number: a chunk 0xF1 that names a block, and that block.
-			byte[] extra = {0x23,0xF1,0x00,0x01,0x09,0x78,0x56,0x34,0x12,
-				0x24,0x78,0x56,0x34,0x12,0x0C,0x00,0x00,0x00,0xAA,0xBB,0xCC};
-			MemoryStream changed = new MemoryStream();
-			changed.Write(file,0,4);
-			changed.Write(extra,0,extra.Length);
-			changed.Write(file,4,file.Length-4);
-			File.WriteAllBytes(read.BookPath,changed.ToArray());
-
-			read = UMDFactory.ReadUMDBook(read.BookPath);
-
-			Assert.Single(read.Chapters);
-			Assert.Equal("内容",read.Chapters[0].Content);
+			Assert.Equal("请至少添加一章！",book.CanSave());
+			book.Chapters.Add(new CChapter("一",""));
+			Assert.Null(book.CanSave());
+			book.Author = " ";
+			Assert.Equal("请输入作者！",book.CanSave());
+			book.BookTitle = "";
+			Assert.Equal("请输入书名！",book.CanSave());
 		}
 
 		[Fact]
