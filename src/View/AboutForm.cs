@@ -15,7 +15,7 @@ namespace UMDCreator.View
 		public AboutForm()
 		{
 			this.Text = "关于";
-			this.Font = new Font("WenQuanYi Zen Hei",9);
+			this.Font = new Font("宋体",9);
 			this.FormBorderStyle = FormBorderStyle.FixedDialog;
 			this.StartPosition = FormStartPosition.CenterParent;
 			this.MaximizeBox = false;

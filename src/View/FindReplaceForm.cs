@@ -20,7 +20,7 @@ namespace UMDCreator.View
 			this.OwnerForm = owner;
 			this.Owner = owner;
 			this.Text = "查找";
-			this.Font = new Font("WenQuanYi Zen Hei",9);
+			this.Font = new Font("宋体",9);
 			this.FormBorderStyle = FormBorderStyle.FixedToolWindow;
 			this.StartPosition = FormStartPosition.CenterParent;
 			this.ClientSize = new Size(360,72);
