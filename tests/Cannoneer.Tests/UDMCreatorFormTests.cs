@@ -89,10 +89,10 @@ namespace Cannoneer.Tests
 			}
 		}
 
-		private string Titles()
+		private string BookAndList()
 		{
 			return string.Join(",",this.Book.Chapters.ConvertAll(chapter => chapter.Title+"="+chapter.Content))
-				+"|"+string.Join(",",new System.Collections.Generic.List<object>(this.Chapters.Items.Cast<object>()));
+				+"|"+string.Join(",",this.Chapters.Items.Cast<object>());
 		}
 
 		[Fact]
@@ -114,20 +114,20 @@ namespace Cannoneer.Tests
 		public void AddDeleteAndMergeChapters()
 		{
 			MakeChapters(4);
-			Assert.Equal("第 1 章=正文1,第 2 章=正文2,第 3 章=正文3,第 4 章=正文4|第 1 章,第 2 章,第 3 章,第 4 章",Titles());
+			Assert.Equal("第 1 章=正文1,第 2 章=正文2,第 3 章=正文3,第 4 章=正文4|第 1 章,第 2 章,第 3 章,第 4 章",BookAndList());
 
 			Select(2);
 			Click("DelChapterBtn_Click");
 			Assert.Equal("正文2",this.Content.Text);
 			Select(1,2);
 			Click("DelChapterBtn_Click");
-			Assert.Equal("第 1 章=正文1|第 1 章",Titles());
+			Assert.Equal("第 1 章=正文1|第 1 章",BookAndList());
 
 			Click("AddChapterBtn_Click");
 			this.Book.Chapters[1].Content = "正文5";
 			Select(0,1);
 			Click("MergeBtn_Click");
-			Assert.Equal("第 1 章=正文1正文5|第 1 章",Titles());
+			Assert.Equal("第 1 章=正文1正文5|第 1 章",BookAndList());
 		}
 
 		[Fact]
@@ -137,12 +137,12 @@ namespace Cannoneer.Tests
 			Select(2);
 			Click("UpperBtn_Click");
 			Click("UpperBtn_Click");
-			Assert.Equal("第 3 章=正文3,第 1 章=正文1,第 2 章=正文2|第 3 章,第 1 章,第 2 章",Titles());
+			Assert.Equal("第 3 章=正文3,第 1 章=正文1,第 2 章=正文2|第 3 章,第 1 章,第 2 章",BookAndList());
 			Assert.Equal("正文3",this.Content.Text);
 
 			Click("DownBtn_Click");
 			Click("DownBtn_Click");
-			Assert.Equal("第 1 章=正文1,第 2 章=正文2,第 3 章=正文3|第 1 章,第 2 章,第 3 章",Titles());
+			Assert.Equal("第 1 章=正文1,第 2 章=正文2,第 3 章=正文3|第 1 章,第 2 章,第 3 章",BookAndList());
 			Assert.Equal(2,this.Chapters.SelectedIndex);
 		}
 
