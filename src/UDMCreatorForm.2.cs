@@ -205,17 +205,11 @@ namespace Cannoneer
 				// never onto the image shown in the box.
 				this._UMDBook.Cover = (System.Drawing.Image)this.CoverImageBox.Image.Clone();
 			}
-			if(DspBookNameInCover)
+			string strCoverText=this.BookNameTxtBox.Text.Trim();
+			// A blank title or a box with no picture is not drawn; the details below are still copied.
+			if(DspBookNameInCover && strCoverText.Length>0 && this._UMDBook.Cover!=null)
 			{
-				string strCoverText=this.BookNameTxtBox.Text.Trim();
-				if(strCoverText.Length<1)
-				{
-					// Returning here skips the book details assignments at the end of this method.
-					return;
-				}
 				SizeF size;
-				// Cover is null when the picture box holds no image, and in that case FromImage
-				// fails here.
 				Graphics g=Graphics.FromImage(this._UMDBook.Cover);
 				ArrayList strList=new ArrayList();
 				string strTran = string.Empty;
@@ -266,7 +260,7 @@ namespace Cannoneer
 				return;
 			}
 			// The new chapter is numbered one past the current chapter count. Names are not
-			// checked against existing titles, and SaveChapter looks chapters up by title.
+			// checked against existing titles; SaveChapter finds the open chapter itself, not its title.
 			string title = "第 "+((int)(_UMDBook.Chapters.Count+1))+" 章";
 			UMDCreator.UMD.CChapter chapter = new UMDCreator.UMD.CChapter(title,"");
 			_UMDBook.Chapters.Add(chapter);
@@ -283,6 +277,7 @@ namespace Cannoneer
 			if(_UMDBook.Chapters.Count>ChapterIndex)
 			{
 				UMDCreator.UMD.CChapter chapter = _UMDBook.Chapters[ChapterIndex] as UMDCreator.UMD.CChapter;
+				this.OpenedChapter = chapter;
 				this.ChapterTitleTextBox.Text = chapter.Title;
 				this.OldChapterTitleTextBox.Text = chapter.Title;
 				this.ChapterContentTextBox.Text = chapter.Content;
@@ -308,18 +303,17 @@ namespace Cannoneer
 			{
 				return;
 			}
-			// Looks the chapter up by its title as last saved, not by the list selection. This
+			// Writes back into the chapter OpenChapter loaded, not the list selection. This
 			// method also runs from SelectedIndexChanged, and by then the selection already points
 			// at the next chapter.
-			int index = _UMDBook.Chapters.IndexOf(strOldChapterTitle);
+			int index = _UMDBook.Chapters.IndexOf(this.OpenedChapter);
 			if(index>-1 && index<_UMDBook.Chapters.Count)
 			{
 				UMDCreator.UMD.CChapter chapter = _UMDBook.Chapters[index];
 				chapter.Title = this.ChapterTitleTextBox.Text;
 				chapter.Content = this.ChapterContentTextBox.Text;
 				// When the edited chapter is no longer the selected one, its list entry is renamed
-				// here. When it is still selected, only the stored old title is updated, so the
-				// next lookup by title still finds it.
+				// here. When it is still selected, only the stored old title is updated.
 				if(index!=this.ChapterlistBox.SelectedIndex)
 				{
 					this.ChapterlistBox.Items[index]=chapter.Title;
@@ -701,7 +695,8 @@ namespace Cannoneer
 				}
 
 				_UMDBook = umd;
-				OpenBookInfo();
+				// Shows the details without reloading them, so those typed and the cover chosen stay.
+				SeeBookInfoBtn_Click(null,null);
 			}
 		}
 
@@ -738,7 +733,8 @@ namespace Cannoneer
 				}
 
 				_UMDBook = umd;
-				OpenBookInfo();
+				// Shows the details without reloading them, so those typed and the cover chosen stay.
+				SeeBookInfoBtn_Click(null,null);
 			}
 		}
 

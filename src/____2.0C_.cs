@@ -158,5 +158,9 @@ namespace Cannoneer
 		/// zero whenever the chapter index moves on.
 		/// </summary>
 		private int CurrentSearchedPosition = 0;
+		/// <summary>
+		/// The chapter OpenChapter last loaded into the text boxes; SaveChapter writes back into it.
+		/// </summary>
+		private CChapter OpenedChapter = null;
 	}
 }

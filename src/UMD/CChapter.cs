@@ -41,12 +41,5 @@ namespace UMDCreator.UMD
 	/// </summary>
 	public class CChapters : List<CChapter>
 	{
-		/// <summary>
-		/// 第一个标题相同的章的位置，没有则为-1。
-		/// </summary>
-		public int IndexOf(string title)
-		{
-			return this.FindIndex(delegate(CChapter chapter) { return chapter.Title==title; });
-		}
 	}
 }

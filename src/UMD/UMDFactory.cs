@@ -21,7 +21,7 @@ namespace UMDCreator.UMD
 		/// </summary>
 		private const int TEXT_PIECE_SIZE = 0x8000;
 		/// <summary>
-		/// UMD文件用U+2029表示换行，文本框用"\r\n"。
+		/// UMD文件用U+2029表示换行，文本框用"\r\n"，Mono的文本框用"\n"。
 		/// </summary>
 		private const string UMD_NEW_LINE = "\u2029";
 		private const string NEW_LINE = "\r\n";
@@ -198,7 +198,7 @@ namespace UMDCreator.UMD
 					titles.Write(title,0,title.Length);
 					if(isText)
 					{
-						text.Append(chapter.Content.Replace(NEW_LINE,UMD_NEW_LINE));
+						text.Append(chapter.Content.Replace(NEW_LINE,UMD_NEW_LINE).Replace("\n",UMD_NEW_LINE));
 					}
 					else
 					{

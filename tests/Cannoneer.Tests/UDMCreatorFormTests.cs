@@ -131,6 +131,19 @@ namespace Cannoneer.Tests
 		}
 
 		[Fact]
+		public void AnEditGoesIntoTheOpenChapterWhenTitlesRepeat()
+		{
+			MakeChapters(3);
+			Select(1);
+			Click("DelChapterBtn_Click");
+			Click("AddChapterBtn_Click");
+			Select(2);
+			this.Content.Text = "新正文";
+			Select(0);
+			Assert.Equal("第 1 章=正文1,第 3 章=正文3,第 3 章=新正文|第 1 章,第 3 章,第 3 章",BookAndList());
+		}
+
+		[Fact]
 		public void UpAndDownMoveTheSelectedChapterWithItsText()
 		{
 			MakeChapters(3);
@@ -164,6 +177,31 @@ namespace Cannoneer.Tests
 			Click("SeeBookInfoBtn_Click");
 			Assert.True(Get<Panel>("BookInfoPanel").Visible);
 			Assert.False(Get<Panel>("ChapterContentPanel").Visible);
+		}
+
+		private void SaveDetailsWithTitleOnCover(string title)
+		{
+			typeof(UDMCreatorForm).GetField("DspBookNameInCover",ALL).SetValue(this.Form,true);
+			Get<TextBox>("BookNameTxtBox").Text = title;
+			Get<TextBox>("AuthorTxtBox").Text = "某人";
+			Call("SaveBookInfo");
+			Assert.Equal(title,this.Book.BookTitle);
+			Assert.Equal("某人",this.Book.Author);
+		}
+
+		[Fact]
+		public void ABlankTitleForTheCoverStillCopiesTheDetailsSoTheSaveIsRefused()
+		{
+			SaveDetailsWithTitleOnCover("");
+			Assert.Equal("请输入书名！",this.Book.CanSave());
+		}
+
+		[Fact]
+		public void TheTitleIsNotDrawnWhenTheCoverBoxIsEmpty()
+		{
+			Get<PictureBox>("CoverImageBox").Image = null;
+			SaveDetailsWithTitleOnCover("无图之书");
+			Assert.Null(this.Book.Cover);
 		}
 
 		[Fact]

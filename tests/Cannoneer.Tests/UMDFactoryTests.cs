@@ -144,6 +144,27 @@ namespace Cannoneer.Tests
 		}
 
 		[Fact]
+		public void LineBreaksFromAMonoTextBoxAreWrittenAsUmdLineBreaks()
+		{
+			CUMDBook book = new CUMDBook();
+			book.Chapters.Add(new CChapter("一","one\ntwo\r\nthree"));
+			book.BookPath = Path.Combine(this.Folder,"lines.umd");
+			Assert.Null(UMDFactory.WriteUMDBook(book));
+
+			// The text's block ('$', a check, a length, zlib data) follows the titles' chunk 0x84 and block.
+			byte[] file = File.ReadAllBytes(book.BookPath);
+			int at = 0;
+			while(!(file[at]==0x23 && file[at+1]==0x84 && file[at+2]==0 && file[at+3]==1 && file[at+4]==9))
+			{
+				at++;
+			}
+			int block = at+9+BitConverter.ToInt32(file,at+14);
+			int length = BitConverter.ToInt32(file,block+5)-9;
+			InflaterInputStream inflater = new InflaterInputStream(new MemoryStream(file,block+9,length));
+			Assert.Equal("one\u2029two\u2029three",new StreamReader(inflater,Encoding.Unicode).ReadToEnd());
+		}
+
+		[Fact]
 		public void ABookCanBeSavedOnlyWithATitleAnAuthorAndAChapter()
 		{
 			CUMDBook book = new CUMDBook();
