@@ -35,11 +35,4 @@ namespace UMDCreator.UMD
 			this._ImageList.Add(image);
 		}
 	}
-
-	/// <summary>
-	/// 书中各章，按顺序排列。
-	/// </summary>
-	public class CChapters : List<CChapter>
-	{
-	}
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 
 namespace UMDCreator.UMD
@@ -14,7 +15,7 @@ namespace UMDCreator.UMD
 		public string BookKind = "自创天书";
 		public DateTime PublishDate = DateTime.Now;
 		public byte[] BookType = Book_Types.BOOK_TYPE_TEXT;
-		public CChapters Chapters = new CChapters();
+		public List<CChapter> Chapters = new List<CChapter>();
 		public Image Cover = null;
 		/// <summary>
 		/// 保存或打开之前为空。

@@ -181,7 +181,7 @@ namespace Cannoneer.Tests
 
 		private void SaveDetailsWithTitleOnCover(string title)
 		{
-			typeof(UDMCreatorForm).GetField("DspBookNameInCover",ALL).SetValue(this.Form,true);
+			Click("DspBookNameBtn_Click");
 			Get<TextBox>("BookNameTxtBox").Text = title;
 			Get<TextBox>("AuthorTxtBox").Text = "某人";
 			Call("SaveBookInfo");
