@@ -123,11 +123,11 @@ namespace Cannoneer
 			}
 		}
 
-		private void SaveUMDBook(bool isSaveAs)
+		private bool SaveUMDBook(bool isSaveAs)
 		{
 			if(_UMDBook==null)
 			{
-				return;
+				return false;
 			}
 			// Details and the open chapter are copied from the controls into the book first, so
 			// the file reflects any edits not yet committed.
@@ -151,7 +151,7 @@ namespace Cannoneer
 				}
 				else
 				{
-					return;
+					return false;
 				}
 			}
 			// CanSave returns null when the book can be written. Any other value is a message for
@@ -162,7 +162,7 @@ namespace Cannoneer
 				this.ChapterContentPanel.Visible=false;
 				this.BookInfoPanel.Visible=true;
 				ShowMessage(strCanSave);
-				return;
+				return false;
 			}
 			strCanSave = UMDCreator.UMD.UMDFactory.WriteUMDBook(_UMDBook);
 			if(strCanSave==null)
@@ -173,6 +173,7 @@ namespace Cannoneer
 			{
 				ShowMessage("保存失败！");
 			}
+			return strCanSave==null;
 		}
 
 		private void OpenBookInfo()
@@ -242,6 +243,7 @@ namespace Cannoneer
 				}
 				//释放句柄
 				g.ReleaseHdc(g.GetHdc());
+				g.Dispose();
 				g = null;
 				strList.Clear();
 			}
@@ -386,7 +388,11 @@ namespace Cannoneer
 					FORM_NAME, System.Windows.Forms.MessageBoxButtons.YesNoCancel);
 				if(System.Windows.Forms.DialogResult.Yes==dlgResult)
 				{
-					SaveUMDBook(false);
+					// A cancelled or failed save keeps the window open, as Cancel does.
+					if(!SaveUMDBook(false))
+					{
+						return;
+					}
 				}
 				else if(System.Windows.Forms.DialogResult.Cancel==dlgResult)
 				{
@@ -543,6 +549,7 @@ namespace Cannoneer
 				System.Drawing.Image img = System.Drawing.Image.FromFile(this.OpenFileDlg.FileName);
 				// The cover is scaled to 176x208 with no regard to the original aspect ratio.
 				this.CoverImageBox.Image = img.GetThumbnailImage(176,208,null,System.IntPtr.Zero);
+				img.Dispose();
 			}
 		}
 
@@ -948,6 +955,7 @@ namespace Cannoneer
 				// Each appended image is scaled to 176x202, the size the cover box is set to on
 				// load.
 				selectedChapter.AppendImage(img.GetThumbnailImage(176,202,null,System.IntPtr.Zero));
+				img.Dispose();
 				this.ChapterImageListBox.Items.Add("第"+(this.ChapterImageListBox.Items.Count+1)+"张图片");
 			}
 		}

@@ -262,6 +262,47 @@ namespace Cannoneer.Tests
 			Assert.Single(pictures.Items);
 		}
 
+		/// <summary>
+		/// Answers the message boxes that the next handler shows, one answer each, in turn.
+		/// </summary>
+		private void Answer(params DialogResult[] answers)
+		{
+			System.Collections.Generic.Queue<DialogResult> queue = new System.Collections.Generic.Queue<DialogResult>(answers);
+			Timer timer = new Timer();
+			timer.Interval = 200;
+			timer.Tick += delegate
+			{
+				foreach(Form open in Application.OpenForms)
+				{
+					if(open!=this.Form && open.Visible && queue.Count>0)
+					{
+						open.DialogResult = queue.Dequeue();
+						break;
+					}
+				}
+				if(queue.Count==0)
+				{
+					timer.Dispose();
+				}
+			};
+			timer.Start();
+		}
+
+		[Fact]
+		public void ExitStaysOpenWhenTheSaveItAsksForIsRefused()
+		{
+			Select(0);
+			this.Content.Text = "正文";
+			string path = System.IO.Path.GetTempFileName();
+			this.Book.BookPath = path;
+			Get<TextBox>("AuthorTxtBox").Text = "";
+			Answer(DialogResult.Yes,DialogResult.OK);
+			Click("ExitMenu_Click");
+			Assert.False(this.Form.IsDisposed);
+			Assert.Equal(0,new System.IO.FileInfo(path).Length);
+			System.IO.File.Delete(path);
+		}
+
 		[Fact]
 		public void CtrlASelectsAllInTheChapterTitleAndText()
 		{
