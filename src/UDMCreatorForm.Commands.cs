@@ -263,7 +263,7 @@ namespace Cannoneer
 			}
 			// The new chapter is numbered one past the current chapter count. Names are not
 			// checked against existing titles; SaveChapter finds the open chapter itself, not its title.
-			string title = "第 "+((int)(_UMDBook.Chapters.Count+1))+" 章";
+			string title = "第 "+(_UMDBook.Chapters.Count+1)+" 章";
 			UMDCreator.UMD.CChapter chapter = new UMDCreator.UMD.CChapter(title,"");
 			_UMDBook.Chapters.Add(chapter);
 			this.ChapterlistBox.Items.Add(chapter.Title);
@@ -278,7 +278,7 @@ namespace Cannoneer
 
 			if(_UMDBook.Chapters.Count>ChapterIndex)
 			{
-				UMDCreator.UMD.CChapter chapter = _UMDBook.Chapters[ChapterIndex] as UMDCreator.UMD.CChapter;
+				UMDCreator.UMD.CChapter chapter = _UMDBook.Chapters[ChapterIndex];
 				this.OpenedChapter = chapter;
 				this.ChapterTitleTextBox.Text = chapter.Title;
 				this.OldChapterTitleTextBox.Text = chapter.Title;
@@ -460,13 +460,13 @@ namespace Cannoneer
 			{
 				if(index>0)//可以交换
 				{
-					string titleLower = (string)this.ChapterlistBox.Items[index-1];
+					string titleUpper = (string)this.ChapterlistBox.Items[index-1];
 					this.ChapterlistBox.Items.RemoveAt(index-1);
-					this.ChapterlistBox.Items.Insert(index,titleLower);
+					this.ChapterlistBox.Items.Insert(index,titleUpper);
 
-					UMDCreator.UMD.CChapter chapterLower = (UMDCreator.UMD.CChapter)_UMDBook.Chapters[index-1];
+					UMDCreator.UMD.CChapter chapterUpper = _UMDBook.Chapters[index-1];
 					_UMDBook.Chapters.RemoveAt(index-1);
-					_UMDBook.Chapters.Insert(index,chapterLower);
+					_UMDBook.Chapters.Insert(index,chapterUpper);
 					// The list box may keep its selection on the row, so it is moved with the chapter.
 					this.ChapterlistBox.SetSelected(index,false);
 					this.ChapterlistBox.SetSelected(index-1,true);
@@ -490,7 +490,7 @@ namespace Cannoneer
 					this.ChapterlistBox.Items.Insert(index,titleLower);
 					this.ChapterlistBox.Items.RemoveAt(index+2);
 
-					UMDCreator.UMD.CChapter chapterLower = (UMDCreator.UMD.CChapter)_UMDBook.Chapters[index+1];
+					UMDCreator.UMD.CChapter chapterLower = _UMDBook.Chapters[index+1];
 					_UMDBook.Chapters.Insert(index,chapterLower);
 					_UMDBook.Chapters.RemoveAt(index+2);
 					this.ChapterlistBox.SetSelected(index,false);
@@ -511,11 +511,11 @@ namespace Cannoneer
 			// is removed.
 			foreach(int i in selectedIndex)
 			{
-				MergeString+=((UMDCreator.UMD.CChapter)_UMDBook.Chapters[i]).Content;
+				MergeString+=_UMDBook.Chapters[i].Content;
 			}
 			if(index>=0)
 			{
-				((UMDCreator.UMD.CChapter)_UMDBook.Chapters[index]).Content=MergeString;
+				_UMDBook.Chapters[index].Content=MergeString;
 				this.ChapterContentTextBox.Text=MergeString;
 			}
 			// Removal runs in descending order so the indices still to be removed stay valid. The
@@ -664,7 +664,7 @@ namespace Cannoneer
 
 		private int[] CloneSelectedIndexs(System.Windows.Forms.ListBox obj)
 		{
-			int count = obj.SelectedIndices.Count<1?0:obj.SelectedIndices.Count;
+			int count = obj.SelectedIndices.Count;
 			int[] SelectedIndex = new int[count];
 			for(int loop=0;loop<count;loop++)
 			{
@@ -685,8 +685,6 @@ namespace Cannoneer
 				{
 					NewUMDBook();
 				}
-				UMDCreator.UMD.CUMDBook umd = _UMDBook;
-
 				foreach(string file in this.OpenFileDlg.FileNames)
 				{
 					UMDCreator.UMD.CUMDBook tempUMD = UMDCreator.UMD.UMDFactory.ReadUMDBook(file);
@@ -695,13 +693,11 @@ namespace Cannoneer
 						// Each imported chapter gets its source book's title as a prefix, so
 						// merged chapters can be told apart in the list.
 						chapter.Title = tempUMD.BookTitle + " - " + chapter.Title;
-						umd.Chapters.Add(chapter);
+						_UMDBook.Chapters.Add(chapter);
 						this.ChapterlistBox.Items.Add(chapter.Title);
 					}
-					tempUMD=null;
 				}
 
-				_UMDBook = umd;
 				// Shows the details without reloading them, so those typed and the cover chosen stay.
 				SeeBookInfoBtn_Click(null,null);
 			}
@@ -719,11 +715,9 @@ namespace Cannoneer
 				{
 					NewUMDBook();
 				}
-				UMDCreator.UMD.CUMDBook umd = _UMDBook;
-
 				// Imported files are numbered after the existing chapters, one per file, in the
 				// order the dialog returns them.
-				int fileLoop=umd.Chapters.Count+1;
+				int fileLoop=_UMDBook.Chapters.Count+1;
 				foreach(string file in this.OpenFileDlg.FileNames)
 				{
 					// Text files are read as GB2312.
@@ -733,13 +727,12 @@ namespace Cannoneer
 					sr=null;
 
 					UMDCreator.UMD.CChapter chapter = new UMDCreator.UMD.CChapter("第 "+fileLoop+" 章",content);
-					umd.Chapters.Add(chapter);
+					_UMDBook.Chapters.Add(chapter);
 					this.ChapterlistBox.Items.Add(chapter.Title);
 
 					fileLoop++;
 				}
 
-				_UMDBook = umd;
 				// Shows the details without reloading them, so those typed and the cover chosen stay.
 				SeeBookInfoBtn_Click(null,null);
 			}
@@ -901,7 +894,7 @@ namespace Cannoneer
 				this.ChapterImageListBox.SelectedIndex=selIndex;
 				return;
 			}
-			this.ChapterImageBox.Image = (System.Drawing.Image)selectedChapter.ImageList[selIndex];
+			this.ChapterImageBox.Image = selectedChapter.ImageList[selIndex];
 		}
 		private string[] SelectImages(bool isMultiselect)
 		{
