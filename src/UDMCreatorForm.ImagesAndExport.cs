@@ -5,7 +5,6 @@ using System.Drawing.Imaging;
 using System.IO;
 using System.Text;
 using UMDCreator.UMD;
-using Cannoneer;
 
 namespace Cannoneer
 {
@@ -62,22 +61,22 @@ namespace Cannoneer
                 System.IO.File.Delete(SaveFileDialog.FileName);
 
             System.IO.FileStream OutputStream = System.IO.File.Create(SaveFileDialog.FileName);
-            System.IO.StreamWriter HtmlWriter = null;
+            System.IO.StreamWriter TextFileWriter = null;
             try
             {
                 // The text is written in GB2312, so characters outside that code page cannot be
                 // kept exactly.
-                HtmlWriter = new System.IO.StreamWriter(OutputStream, System.Text.Encoding.GetEncoding("GB2312"));
-                HtmlWriter.WriteLine(this._UMDBook.BookTitle);
-                HtmlWriter.WriteLine(this._UMDBook.Author);
+                TextFileWriter = new System.IO.StreamWriter(OutputStream, System.Text.Encoding.GetEncoding("GB2312"));
+                TextFileWriter.WriteLine(this._UMDBook.BookTitle);
+                TextFileWriter.WriteLine(this._UMDBook.Author);
                 // Two blank lines separate the title and author from the first chapter.
-                HtmlWriter.WriteLine(string.Empty);
-                HtmlWriter.WriteLine(string.Empty);
+                TextFileWriter.WriteLine(string.Empty);
+                TextFileWriter.WriteLine(string.Empty);
                 foreach (UMDCreator.UMD.CChapter Chapter in this._UMDBook.Chapters)
                 {
-                    HtmlWriter.WriteLine(Chapter.Title);
-                    HtmlWriter.WriteLine(string.Empty);
-                    HtmlWriter.WriteLine(Chapter.Content);
+                    TextFileWriter.WriteLine(Chapter.Title);
+                    TextFileWriter.WriteLine(string.Empty);
+                    TextFileWriter.WriteLine(Chapter.Content);
                 }
             }
             catch (System.Exception outexc)
@@ -87,10 +86,10 @@ namespace Cannoneer
 
             // The writer is closed before the stream so buffered text is flushed; closing the
             // writer also closes the stream.
-            if (HtmlWriter != null)
+            if (TextFileWriter != null)
             {
-                HtmlWriter.Close();
-                HtmlWriter = null;
+                TextFileWriter.Close();
+                TextFileWriter = null;
             }
 
             OutputStream.Close();
