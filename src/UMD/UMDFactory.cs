@@ -83,7 +83,7 @@ namespace UMDCreator.UMD
 				{
 				}
 			}
-			byte[] bookType = chunks.ContainsKey(0x01)?chunks[0x01]:new byte[] {1};
+			byte[] bookType = chunks.ContainsKey(0x01)?chunks[0x01]:Book_Types.BOOK_TYPE_TEXT;
 			if(bookType[0]==Book_Types.BOOK_TYPE_CARTTON[0])
 			{
 				book.BookType = Book_Types.BOOK_TYPE_CARTTON;
